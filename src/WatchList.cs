@@ -31,11 +31,11 @@ namespace ZalleDor
                     foreach (string line in FileFunctions.ReadAsciiFile(Path, true))
                     {
                         VariablesWatchListRecords Entry = new VariablesWatchListRecords();
-                        List<string> al = StringFunctions.ParseCommaDelimitedData(line);
+                        List<string> fields = StringFunctions.ParseCommaDelimitedData(line);
                         // A line with fewer than two fields throws here; the catch then shows a
                         // message and keeps the rows added so far.
-                        Entry.Call = al[0];
-                        Entry.Description = al[1];
+                        Entry.Call = fields[0];
+                        Entry.Description = fields[1];
                         WatchListRecords.WatchlistRecords.Add(Entry);
                     }
                 }
